@@ -1,0 +1,2 @@
+using Evlatia.Entities;
+using Zeion.Entities;
