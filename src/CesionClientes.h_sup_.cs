@@ -1,2 +1,0 @@
-using Evlatia.Entities;
-using Zeion.Entities;
