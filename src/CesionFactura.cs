@@ -46,10 +46,10 @@ namespace Evlatia.Entities
     public override void Extract(IDataReader reader)
     {
       base.Extract(reader);
-      // Only Serie and IdDetalleCesion are loaded, from the Nombre and IdCliente columns;
-      // IdComprobante and Folio keep their constructor values.
-      _serie = GetString(reader, "Nombre", string.Empty);
-      _idDetalleCesion = GetUInt(reader, "IdCliente", (uint)0);
+      _idDetalleCesion = GetUInt(reader, "IdDetalleCesion", (uint)0);
+      _idComprobante = GetUInt(reader, "IdComprobante", (uint)0);
+      _serie = GetString(reader, "Serie", string.Empty);
+      _folio = GetString(reader, "Folio", string.Empty);
     }
     #endregion
   }

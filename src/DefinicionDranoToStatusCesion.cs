@@ -84,10 +84,8 @@ namespace Evlatia.Entities
                         return StatusDranoToCesion.PAGADA;
                     case "C":
                         return StatusDranoToCesion.CANCELADA;
-                    // "I" maps to CANCELADA here, not INVALIDA, so a line saved as INVALIDA reads
-                    // back as CANCELADA.
                     case "I":
-                        return StatusDranoToCesion.CANCELADA;
+                        return StatusDranoToCesion.INVALIDA;
                 }
             }
             return StatusDranoToCesion.NO_VALIDADA;

@@ -160,19 +160,15 @@ namespace Evlatia.Entities
                 _solicitud = value;
             }
         }
-        /// <summary>
-        /// Promocion reads and writes _solicitud, the same field as Solicitud, so setting one
-        /// changes the other.
-        /// </summary>
         public string Promocion
         {
             get
             {
-                return _solicitud;
+                return _cvePromocion;
             }
             set
             {
-                _solicitud = value;
+                _cvePromocion = value;
             }
         }
         public string Factura
@@ -364,9 +360,7 @@ namespace Evlatia.Entities
             // constructor.
             _idCesion = Entity.GetUInt(reader, "IdCesion", ((UInt32)(0)));
             _idCliente = Entity.GetUInt(reader, "IdCliente", ((UInt32)(0)));
-            // _solicitud is filled from CvePromocion, the same column as _cvePromocion, so
-            // Solicitud and Promocion both hold the promotion key after a load.
-            _solicitud = Entity.GetString(reader, "CvePromocion", string.Empty);
+            _solicitud = Entity.GetString(reader, "Solicitud", string.Empty);
             _operacion = Entity.GetString(reader, "Operacion", string.Empty);
             _sucursal = Entity.GetString(reader, "Sucursal", string.Empty);
             _cvePromocion = Entity.GetString(reader, "CvePromocion", string.Empty);
