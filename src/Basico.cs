@@ -18,7 +18,7 @@ namespace Evlatia.Entities
 
     public virtual void Extract(IDataReader reader)
     {
-      _id = GetUInt(reader, "Id", (uint)0);
+      _id = GetUInt(reader, "Id", 0);
     }
   }
 }

@@ -94,9 +94,9 @@ namespace Evlatia.Entities
     public override void Extract(IDataReader reader)
     {
       base.Extract(reader);
-      _idCliente = GetUInt(reader, "IdCliente", (uint)0);
-      _idVenta = GetUInt(reader, "IdVenta", (uint)0);
-      _idComprobante = GetUInt(reader, "IdComprobante", (uint)0);
+      _idCliente = GetUInt(reader, "IdCliente", 0);
+      _idVenta = GetUInt(reader, "IdVenta", 0);
+      _idComprobante = GetUInt(reader, "IdComprobante", 0);
       _solicitud = GetString(reader, "Solicitud", string.Empty);
       _nombre = GetString(reader, "Nombre", string.Empty);
       // Read through Entidad.GetLogical, not a helper's FromReader, so a missing CveRecargo gives

@@ -1,4 +1,3 @@
-using Evlatia.Entities;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;

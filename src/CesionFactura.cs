@@ -46,8 +46,8 @@ namespace Evlatia.Entities
     public override void Extract(IDataReader reader)
     {
       base.Extract(reader);
-      _idDetalleCesion = GetUInt(reader, "IdDetalleCesion", (uint)0);
-      _idComprobante = GetUInt(reader, "IdComprobante", (uint)0);
+      _idDetalleCesion = GetUInt(reader, "IdDetalleCesion", 0);
+      _idComprobante = GetUInt(reader, "IdComprobante", 0);
       _serie = GetString(reader, "Serie", string.Empty);
       _folio = GetString(reader, "Folio", string.Empty);
     }

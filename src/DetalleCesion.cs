@@ -358,8 +358,8 @@ namespace Evlatia.Entities
             base.Extract(reader);
             // Missing ids fall back to 0, which matches the empty value used by the default
             // constructor.
-            _idCesion = Entity.GetUInt(reader, "IdCesion", ((UInt32)(0)));
-            _idCliente = Entity.GetUInt(reader, "IdCliente", ((UInt32)(0)));
+            _idCesion = Entity.GetUInt(reader, "IdCesion", 0);
+            _idCliente = Entity.GetUInt(reader, "IdCliente", 0);
             _solicitud = Entity.GetString(reader, "Solicitud", string.Empty);
             _operacion = Entity.GetString(reader, "Operacion", string.Empty);
             _sucursal = Entity.GetString(reader, "Sucursal", string.Empty);

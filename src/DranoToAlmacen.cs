@@ -47,7 +47,7 @@ namespace Evlatia.Entities
     {
       base.Extract(reader);
       // The 0 fallback differs from the constructor's 1.
-      _maxAnaqueles = GetUInt(reader, "MaxAnaqueles", (uint)0);
+      _maxAnaqueles = GetUInt(reader, "MaxAnaqueles", 0);
       _nombre = GetString(reader, "Nombre", string.Empty);
       _status = StatusHelper.FromReader(reader, "CveStatus", "A");
     }

@@ -53,9 +53,9 @@ namespace Evlatia.Entities
     public override void Extract(IDataReader reader)
     {
       base.Extract(reader);
-      _idAlmacen = GetUInt(reader, "IdAlmacen", (uint)0);
+      _idAlmacen = GetUInt(reader, "IdAlmacen", 0);
       // Defaults to 0, differing from the constructor's 1; capacity checks must handle zero.
-      _maxCajas = GetUInt(reader, "MaxCajas", (uint)0);
+      _maxCajas = GetUInt(reader, "MaxCajas", 0);
       _nombre = GetString(reader, "Nombre", string.Empty);
       // A missing status code falls back to "A".
       _status = StatusHelper.FromReader(reader, "CveStatus", "A");

@@ -54,10 +54,10 @@ namespace Evlatia.Entities
     public override void Extract(IDataReader reader)
     {
       base.Extract(reader);
-      _idAnaquel = GetUInt(reader, "IdAnaquel", (uint)0);
+      _idAnaquel = GetUInt(reader, "IdAnaquel", 0);
       // The fallback is 0, not the constructor's 1, so a box read from the database may report no
       // capacity.
-      _maxSobres = GetUInt(reader, "MaxSobres", (uint)0);
+      _maxSobres = GetUInt(reader, "MaxSobres", 0);
       _nombre = GetString(reader, "Nombre", string.Empty);
       // A missing status code falls back to "A".
       _status = StatusHelper.FromReader(reader, "CveStatus", "A");

@@ -70,7 +70,7 @@ namespace Evlatia.Entities
     public override void Extract(IDataReader reader)
     {
       base.Extract(reader);
-      _idPolitica = GetUInt(reader, "IdPolitica", (uint)0);
+      _idPolitica = GetUInt(reader, "IdPolitica", 0);
       _fecha = GetDateTime(reader, "Fecha");
       // FechaPago has no explicit fallback; an unpaid receipt depends on how Auditoria handles a
       // null date.

@@ -63,10 +63,10 @@ namespace Evlatia.Entities
     public override void Extract(IDataReader reader)
     {
       base.Extract(reader);
-      _idCaja = GetUInt(reader, "IdCaja", (uint)0);
+      _idCaja = GetUInt(reader, "IdCaja", 0);
       // The default here is 0, unlike the constructor's 1, so code dividing or comparing by the
       // capacity must allow zero.
-      _maxDoctos = GetUInt(reader, "MaxDoctos", (uint)0);
+      _maxDoctos = GetUInt(reader, "MaxDoctos", 0);
       _nombre = GetString(reader, "Nombre", string.Empty);
       _caja = GetString(reader, "Caja", string.Empty);
       // A missing status code falls back to "A", the same value as the constructor's ACTIVO.

@@ -76,13 +76,13 @@ namespace Evlatia.Entities
     public override void Extract(IDataReader reader)
     {
       base.Extract(reader);
-      _idVenta = GetUInt(reader, "IdVenta", (uint)0);
+      _idVenta = GetUInt(reader, "IdVenta", 0);
       // Missing status codes fall back to "F" for both the previous and new status.
       _anterior = StatusDranoToHelper.FromReader(reader, "CveStatusAnt", "F");
       _nuevo = StatusDranoToHelper.FromReader(reader, "CveStatusNue", "F");
       // Column names ucreado and fcreado are lowercase unlike the others; the names must match the
       // query text exactly as the helpers see them.
-      _ucreado = GetUInt(reader, "ucreado", (uint)0);
+      _ucreado = GetUInt(reader, "ucreado", 0);
       // GetDateTime takes no fallback here, so what a null fcreado yields depends on Basico.
       _fcreado = GetDateTime(reader, "fcreado");
       _observaciones = GetString(reader, "Observaciones", string.Empty);

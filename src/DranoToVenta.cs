@@ -244,14 +244,14 @@ namespace Evlatia.Entities
     public override void Extract(IDataReader reader)
     {
       base.Extract(reader);
-      _idVenta = GetUInt(reader, "IdVenta", (uint)0);
-      _idComprobante = GetUInt(reader, "IdComprobante", (uint)0);
-      _idContrarecibo = GetUInt(reader, "IdContrarecibo", (uint)0);
+      _idVenta = GetUInt(reader, "IdVenta", 0);
+      _idComprobante = GetUInt(reader, "IdComprobante", 0);
+      _idContrarecibo = GetUInt(reader, "IdContrarecibo", 0);
       // The column name is abbreviated as IdCesionDeta and must match the query exactly.
-      _idCesionDetalle = GetUInt(reader, "IdCesionDeta", (uint)0);
-      _idSucursal = GetUInt(reader, "IdSucursal", (uint)0);
-      _idPolitica = GetUInt(reader, "IdPolitica", (uint)0);
-      _folio = GetUInt(reader, "Folio", (uint)0);
+      _idCesionDetalle = GetUInt(reader, "IdCesionDeta", 0);
+      _idSucursal = GetUInt(reader, "IdSucursal", 0);
+      _idPolitica = GetUInt(reader, "IdPolitica", 0);
+      _folio = GetUInt(reader, "Folio", 0);
       _impVenta = GetDecimal(reader, "ImpVenta", 0M);
       _impFactura = GetDecimal(reader, "ImpFactura", 0M);
       _impAnticipo = GetDecimal(reader, "ImpAnticipo", 0M);

@@ -29,7 +29,7 @@ namespace Evlatia.Entities
       base.Extract(reader);
       // A missing or null Idprospecto column leaves the id at 0, the same value the default
       // constructor sets.
-      _idprospecto = GetUInt(reader, "Idprospecto", (uint)0);
+      _idprospecto = GetUInt(reader, "Idprospecto", 0);
     }
     #endregion
   }
