@@ -11,7 +11,7 @@ namespace Evlatia.Entities
     private uint _idPolitica;
     private DateTime _fecha;
     private DateTime _fechaPago;
-    private string _observavciones;
+    private string _observaciones;
     private string _politica;
     private StatusContrarecibo _status;
 
@@ -24,7 +24,7 @@ namespace Evlatia.Entities
       _fecha = DateTime.MinValue;
       // MinValue means the receipt has no payment date yet.
       _fechaPago = DateTime.MinValue;
-      _observavciones = string.Empty;
+      _observaciones = string.Empty;
       _politica = string.Empty;
       // New receipts start as NO_ENVIADO, which matches the "N" fallback used when loading.
       _status = StatusContrarecibo.NO_ENVIADO;
@@ -51,8 +51,8 @@ namespace Evlatia.Entities
 
     public string Observaciones
     {
-      get { return _observavciones; }
-      set { _observavciones = value; }
+      get { return _observaciones; }
+      set { _observaciones = value; }
     }
 
     public string Politica
@@ -75,7 +75,7 @@ namespace Evlatia.Entities
       // FechaPago has no explicit fallback; an unpaid receipt depends on how Auditoria handles a
       // null date.
       _fechaPago = GetDateTime(reader, "FechaPago");
-      _observavciones = GetString(reader, "Observaciones", string.Empty);
+      _observaciones = GetString(reader, "Observaciones", string.Empty);
       _politica = GetString(reader, "Politica", string.Empty);
       // Missing status codes fall back to "N".
       _status = StatusContrareciboHelper.FromReader(reader, "CveStatus", "N");
